@@ -1,0 +1,8 @@
+public partial class _Default
+{
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+    protected global::System.Web.UI.WebControls.Panel Panel1;
+
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+}
